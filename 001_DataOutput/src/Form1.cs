@@ -33,18 +33,6 @@ namespace DataOutput
 
 
         #region
-        private struct ProbesInfo
-        {
-            public bool IsCurrentProbeschA;
-            public bool IsCurrentProbeschB;
-            public bool IsCurrentProbeschC;
-            public bool IsCurrentProbeschD;
-
-            public bool IsCurrentProbesch5;
-            public bool IsCurrentProbesch6;
-            public bool IsCurrentProbesch7;
-            public bool IsCurrentProbesch8;
-        }
         private ProbesInfo m_ProbesFilesInfo;
 
         #region [current chA]

@@ -424,7 +424,6 @@ namespace DataOutput
             txtBoxPCCachePath.Text = ofd.FileName;
             labelPureName.Text = m_cur_PCcachePureName;
         }
-        public delegate void SetEnabledCallBack(bool b);       //声明委托变量  
         /// <summary>
         /// Can be called from the worker thread that runs OutPutData. If so, it marshals itself
         /// back onto the UI thread through Invoke.
