@@ -522,22 +522,26 @@ namespace DeCoderLibrary
                                 uint tmp_frame_p_flag_u32_Only = 0x00000000;
                                 // If the last pulse of the header still had unread bits and they
                                 // were ones, those leftover one-bits are carried into the top of
-                                // the 32-bit word. The loop below ORs them in from bit 31
-                                // downward.
+                                // the 32-bit word: bit 31, then one place lower for each further
+                                // bit.
                                 if (nRemainBits != 0 && nRemainData == 1)
                                 {
                                     tmp_frame_p_flag_u32_Only = 0x80000000;
-                                    for (int n_c = 0; n_c < nRemainBits; n_c++)
+                                    for (int n_c = 1; n_c < nRemainBits; n_c++)
                                     {
-                                        tmp_frame_p_flag_u32_Only = (tmp_frame_p_flag_u32_Only >> n_c) | 0x80000000;
+                                        tmp_frame_p_flag_u32_Only = (tmp_frame_p_flag_u32_Only >> 1) | 0x80000000;
                                     }
                                 }
                                 n_tmp = 0;
                                 // Reads the next 32 - nRemainBits bits into the 32-bit
                                 // accumulator. Leftover bits from the header pulse stand in for
-                                // the rest of the word.
+                                // the rest of the word. Like the 16-bit loop, it stops once the
+                                // count is reached.
+                                IsHave = false;
                                 for (n_now_state = nNextIndex; n_now_state < n_i + 32 - nRemainBits && n_now_state < n_nCnt; n_now_state++)
                                 {
+                                    if (IsHave)
+                                        break;
                                     Sdatas[n_now_state].IsOwner = true;
                                     for (int n_b = 0; n_b < Sdatas[n_now_state].BitWidth; n_b++)
                                     {
@@ -545,6 +549,7 @@ namespace DeCoderLibrary
                                         n_tmp++;
                                         if (n_tmp == 32 - nRemainBits)
                                         {
+                                            IsHave = true;
                                             nNextIndex = n_now_state + 1;
                                             nRemainBits = Sdatas[n_now_state].BitWidth - 1 - n_b;
                                             nRemainData = Sdatas[n_now_state].data;
