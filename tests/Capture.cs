@@ -57,14 +57,14 @@ namespace Tests
             w.Write(0u);                                    // pBufferIndex
         }
 
-        public static void AB(BinaryWriter w, int model, byte knob, uint dataShot, int probe = 0)
+        public static void AB(BinaryWriter w, int model, byte knob, uint dataShot, bool cascade, int probe = 0)
         {
             if (model == 2) w.Write(0);
             Numbers(w);
             Knobs(w, model == 2, knob, dataShot);
             w.Write(1);                                     // frame count
             w.Write(10);
-            w.Write(false);
+            w.Write(cascade);
             w.Write(probe);
             w.Write(probe);
             w.Write(0);
@@ -93,11 +93,11 @@ namespace Tests
             string path = Path.Combine(dir, name + ".OSCF4_PCCache");
             using (var w = new BinaryWriter(File.Create(path)))
             {
-                AB(w, model, knob, dataShot, probe);
+                AB(w, model, knob, dataShot, instruments > 1, probe);
                 if (four || instruments > 1) CD(w, four, knob, dataShot);
                 for (int i = 1; i < instruments; i++)
                 {
-                    AB(w, model, knob, dataShot, probe);
+                    AB(w, model, knob, dataShot, instruments > 1, probe);
                     CD(w, four, knob, dataShot);
                 }
             }
@@ -121,13 +121,28 @@ namespace Tests
         }
     }
 
-    /// <summary>A shown Form1, its private members reached by name.</summary>
+    /// <summary>
+    /// A shown Form1, its private members reached by name. With probes, the shipped probe files
+    /// (and an extra one) are put into the Probes folder beside the running program, here the
+    /// test host, before the form loads, and taken away again at the end.
+    /// </summary>
     sealed class Shown : IDisposable
     {
         public readonly Form1 Form = new Form1();
+        readonly List<string> probeFiles = new List<string>();
+        string probeDir;
 
-        public Shown(string outDir = null)
+        public Shown(string outDir = null, bool probes = false, string extraProbe = null)
         {
+            if (probes)
+            {
+                probeDir = Path.Combine(Application.StartupPath, "Probes");
+                if (Directory.Exists(probeDir)) probeDir = null;
+                else Directory.CreateDirectory(probeDir);
+                string shipped = Path.Combine(Path.GetDirectoryName(new Uri(typeof(Form1).Assembly.CodeBase).LocalPath), "Probes");
+                foreach (string f in Directory.GetFiles(shipped)) probeFiles.Add(Copy(f, File.ReadAllText(f)));
+                if (extraProbe != null) probeFiles.Add(Copy("zz_bad.xml", extraProbe));
+            }
             Form.Show();
             Pump();
             if (outDir != null)
@@ -179,11 +194,56 @@ namespace Tests
             return File.ReadAllLines(Path.Combine(dir, name + "_" + part + "." + ext));
         }
 
+        static string Copy(string name, string text)
+        {
+            string to = Path.Combine(Application.StartupPath, "Probes", Path.GetFileName(name));
+            File.WriteAllText(to, text);
+            return to;
+        }
+
+        /// <summary>
+        /// Runs act while a watcher closes every message box that opens, on this thread or on
+        /// the threads Mbox starts, until the expected number is seen; returns their texts.
+        /// </summary>
+        public static List<string> Messages(Action act, int expected = 1)
+        {
+            var texts = new List<string>();
+            var seen = new HashSet<Form>();
+            bool done = false;
+            var watcher = new Thread(() =>
+            {
+                while (!Volatile.Read(ref done))
+                {
+                    try
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                            if (f.GetType().Name == "MessageBoxForm" && f.IsHandleCreated && !seen.Contains(f))
+                            {
+                                f.BeginInvoke((Action)f.Close);
+                                seen.Add(f);
+                                lock (texts) texts.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+                            }
+                    }
+                    catch (Exception) { }       // the list changes while forms open and close
+                    Thread.Sleep(20);
+                }
+            }) { IsBackground = true };
+            watcher.Start();
+            act();
+            var until = DateTime.Now.AddSeconds(10);
+            while (DateTime.Now < until) { lock (texts) if (texts.Count >= expected) break; Pump(); }
+            Volatile.Write(ref done, true);
+            watcher.Join();
+            return texts;
+        }
+
         public void Dispose()
         {
             Form.Close();
             Form.Dispose();
             Pump();
+            foreach (string f in probeFiles) File.Delete(f);
+            if (probeDir != null) Directory.Delete(probeDir);
         }
     }
 }

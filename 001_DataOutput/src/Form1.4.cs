@@ -422,10 +422,7 @@ namespace DataOutput
 
                                     ddata2 = (lstch3[2 * n + globleVariables.g_pBufferIndexCascade + 1] - Vbiaszero200_6) * UCH6;
                                     if (m_IsCurrentProbesch6) ddata2 = this.CurrentProbesFunch6(ddata2);
-                                    // This format leaves a trailing space after ch6, unlike the
-                                    // other pairs. Any parser splitting on sSplit will see that
-                                    // space inside the ch6 field.
-                                    textfile += String.Format("{2}{0:0.000}{2}{1:0.000} ", ddata1, ddata2, sSplit);
+                                    textfile += String.Format("{2}{0:0.000}{2}{1:0.000}", ddata1, ddata2, sSplit);
 
                                     ddata1 = (lstch4[2 * n + globleVariables.g_pBufferIndexCascade] - Vbiaszero200_7) * UCH7;
                                     if (m_IsCurrentProbesch7) ddata1 = this.CurrentProbesFunch7(ddata1);

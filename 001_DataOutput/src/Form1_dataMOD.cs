@@ -303,6 +303,7 @@ namespace DataOutput
                 globleVariables.g_2ndOSC_On = false;
                 globleVariables.g_3rdOSC_On = false;
                 globleVariables.g_4thOSC_On = false;
+                globleVariables.if4ch = false;
                 // Thresholds are compared with the settings file's total length, not with the
                 // bytes read so far. Passing 320 means a CD block follows. Passing 650 adds a
                 // second AB/CD pair, and 1300 and 2000 add a third and fourth. The inline numbers
@@ -334,11 +335,14 @@ namespace DataOutput
                 fs.Close();
                 fs.Dispose();
 
-                // Only these four queues are cleared. The others are only appended to by
-                // ReadPCcacheDataFromFile, so they can still hold frames from an earlier load.
+                // Every queue is cleared, since ReadPCcacheDataFromFile only appends to them.
                 _IQueueScreen.Clear();
+                _IQueueScreenCD.Clear();
+                _IQueueScreen_2nd.Clear();
                 _IQueueScreen_2ndCD.Clear();
+                _IQueueScreen_3rd.Clear();
                 _IQueueScreen_3rdCD.Clear();
+                _IQueueScreen_4th.Clear();
                 _IQueueScreen_4thCD.Clear();
     
                 // Every data file is split using the first instrument's dataShot and FrameCnt. Any
@@ -346,8 +350,7 @@ namespace DataOutput
                 ReadPCcacheDataFromFile(_strFilePCCache, FrameCnt, g_IQueueMomoryFrameInfo.dataShot, ref _IQueueScreen, true);                        //screenqueue cash
                 // globleVariables.if4ch is set by the last ReadPCcacheHWsettings_CD call. When
                 // several instruments are present, the last one decides whether the "_2" file is
-                // read. If no CD block was read at all, the value left from the previous load
-                // stays.
+                // read. If no CD block was read at all, it stays false.
                 if (globleVariables.if4ch)
 				{
 					// The "_2" to "_8" suffixes pair with the queues in a fixed order. For each
