@@ -188,10 +188,10 @@ namespace Tests
             Pump();
         }
 
-        public string[] Rows(string outDir, string name, string ext, int part = 1, bool sub = true)
+        /// <summary>The lines of an exported file in its sub folder NAME_ext.</summary>
+        public string[] Rows(string outDir, string name, string ext, int part = 1)
         {
-            string dir = sub ? Path.Combine(outDir, name + "_" + ext) : outDir;
-            return File.ReadAllLines(Path.Combine(dir, name + "_" + part + "." + ext));
+            return File.ReadAllLines(Path.Combine(outDir, name + "_" + ext, name + "_" + part + "." + ext));
         }
 
         static string Copy(string name, string text)

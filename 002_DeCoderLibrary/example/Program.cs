@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using DeCoderLibrary;
 
 namespace DeCoderExample
@@ -28,12 +29,11 @@ namespace DeCoderExample
             List<byte> samples = new List<byte>();
             foreach (string frame in frames)
             {
-                samples.AddRange(new byte[10 * SamplesPerBit]);
-                for (int i = samples.Count - 10 * SamplesPerBit; i < samples.Count; i++) samples[i] = Idle;
+                samples.AddRange(Enumerable.Repeat(Idle, 10 * SamplesPerBit));
                 foreach (char bit in frame)
-                    for (int i = 0; i < SamplesPerBit; i++) samples.Add((bit == '1') != minus ? High : Low);
+                    samples.AddRange(Enumerable.Repeat((bit == '1') != minus ? High : Low, SamplesPerBit));
             }
-            for (int i = 0; i < 10 * SamplesPerBit; i++) samples.Add(Idle);
+            samples.AddRange(Enumerable.Repeat(Idle, 10 * SamplesPerBit));
             return samples;
         }
 
