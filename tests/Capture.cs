@@ -34,9 +34,15 @@ namespace Tests
 
         public static byte Sample(int seed, int file, int pos) { return (byte)((seed * 31 + file * 17 + pos * 7) % 256); }
 
+        /// <summary>The exported value of the byte at pos in data file file, before any current probe.</summary>
+        public static double Volts(int seed, int file, int pos, int knob, int ch, int probeX = 1)
+        {
+            return (Sample(seed, file, pos) - Zero(knob, ch)) * Factor(knob, ch, probeX);
+        }
+
         public static string Value(int seed, int file, int pos, int knob, int ch)
         {
-            return ((Sample(seed, file, pos) - Zero(knob, ch)) * Factor(knob, ch)).ToString("0.000");
+            return Volts(seed, file, pos, knob, ch).ToString("0.000");
         }
 
         static void Numbers(BinaryWriter w)

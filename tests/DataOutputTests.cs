@@ -16,11 +16,6 @@ namespace Tests
             return string.Join(sep, files.SelectMany(f => new[] { Capture.Value(seed, f, 2 * r, knob, 0), Capture.Value(seed, f, 2 * r + 1, knob, 1) }));
         }
 
-        static double Volts(int seed, int pos, int ch, int knob = 1)
-        {
-            return (Capture.Sample(seed, 1, pos) - Capture.Zero(knob, ch)) * Capture.Factor(knob, ch);
-        }
-
         [Fact]
         public void StartSetsEveryTextAndListsTheProbeFiles()
         {
@@ -202,10 +197,9 @@ namespace Tests
                 s.Load(path);
                 s.Run("butOutput");
                 string[] row = s.Rows(dir, "cap", "csv")[2].Split(',');
-                Assert.Equal((5 * Volts(8, 0, 0)).ToString("0.000"), row[0]);
-                Assert.Equal((2 * Volts(8, 1, 1) + 1).ToString("0.000"), row[1]);
-                double chC = (Capture.Sample(8, 2, 0) - Capture.Zero(1, 0)) * Capture.Factor(1, 0);
-                Assert.Equal((10 * chC).ToString("0.000"), row[2]);
+                Assert.Equal((5 * Capture.Volts(8, 1, 0, 1, 0)).ToString("0.000"), row[0]);
+                Assert.Equal((2 * Capture.Volts(8, 1, 1, 1, 1) + 1).ToString("0.000"), row[1]);
+                Assert.Equal((10 * Capture.Volts(8, 2, 0, 1, 0)).ToString("0.000"), row[2]);
                 Assert.Equal(Capture.Value(8, 2, 1, 1, 1), row[3]);
             }
         }
@@ -325,8 +319,7 @@ namespace Tests
                 Assert.Equal(new[] { 1, 10, 100, 20, 50, 500, 200, 1000, 1, 1 },
                     new[] { 0, 1, 2, 3, 4, 5, 6, 7, 8, -1 }.Select(i => (int)s.Call("GetProbeX", i)));
                 string[] rows = Export(s, dir, Capture.Write(dir, "cap", false, probe: 2), "cap").Split('\n');
-                double chA = (Capture.Sample(1, 1, 0) - Capture.Zero(1, 0)) * Capture.Factor(1, 0, 100);
-                Assert.Equal(chA.ToString("0.000"), rows[2].Split(',')[0]);
+                Assert.Equal(Capture.Volts(1, 1, 0, 1, 0, 100).ToString("0.000"), rows[2].Split(',')[0]);
             }
         }
 
