@@ -147,7 +147,7 @@ namespace Tests
                 else Directory.CreateDirectory(probeDir);
                 string shipped = Path.Combine(Path.GetDirectoryName(new Uri(typeof(Form1).Assembly.CodeBase).LocalPath), "Probes");
                 foreach (string f in Directory.GetFiles(shipped)) probeFiles.Add(Copy(f, File.ReadAllText(f)));
-                if (extraProbe != null) probeFiles.Add(Copy("zz_bad.xml", extraProbe));
+                if (extraProbe != null) probeFiles.Add(Copy("zz_extra.xml", extraProbe));
             }
             Form.Show();
             Pump();

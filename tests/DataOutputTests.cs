@@ -361,14 +361,24 @@ namespace Tests
         }
 
         [Fact]
-        public void CustomProbeWithBothSpansZeroKeepsTheValue()
+        public void ProbeWithBothPointsEqualKeepsTheValue()
         {
-            using (var s = new Shown())
+            const string equal = "<Probe><Unit>A</Unit><ParameterV_0>2</ParameterV_0><ParameterU_0>2</ParameterU_0>"
+                               + "<ParameterV_1>2</ParameterV_1><ParameterU_1>2</ParameterU_1></Probe>";
+            using (var s = new Shown(probes: true, extraProbe: equal))
             {
-                s.Get<CheckBox>("checkBoxCurrentProbeschA").Checked = true;
-                foreach (string box in new[] { "MinA", "MinV", "MaxA", "MaxV" }) s.Get<TextBox>("txtBoxCurrentProbes" + box + "chA").Text = "2";
-                s.Get<Button>("butCurrentProbeschAOK").PerformClick();
-                Assert.Equal(1.0, s.Get<double>("g_CurrentRatiochA"));
+                // chA (tab OSC 1) and ch6 (tab OSC2) through Customize + OK, chC through an XML probe file.
+                foreach (string ch in new[] { "chA", "ch6" })
+                {
+                    s.Get<TabControl>("tabControl1").SelectedIndex = ch == "chA" ? 0 : 1;
+                    s.Get<CheckBox>("checkBoxCurrentProbes" + ch).Checked = true;
+                    foreach (string box in new[] { "MinA", "MinV", "MaxA", "MaxV" }) s.Get<TextBox>("txtBoxCurrentProbes" + box + ch).Text = "2";
+                    s.Get<Button>("butCurrentProbes" + ch + "OK").PerformClick();
+                }
+                s.Get<CheckBox>("checkBoxCurrentProbeschC").Checked = true;
+                var combo = s.Get<ComboBox>("cobBoxCurrentProbeschC");
+                combo.SelectedIndex = combo.Items.IndexOf("zz_extra.xml");
+                foreach (string ch in new[] { "chA", "ch6", "chC" }) Assert.Equal(0.4, (double)s.Call("CurrentProbesFun" + ch, 0.4));
             }
         }
 
@@ -379,7 +389,7 @@ namespace Tests
             {
                 s.Get<CheckBox>("checkBoxCurrentProbeschA").Checked = true;
                 var combo = s.Get<ComboBox>("cobBoxCurrentProbeschA");
-                Assert.Equal(new[] { "XML file error!" }, Shown.Messages(() => combo.SelectedIndex = combo.Items.IndexOf("zz_bad.xml")));
+                Assert.Equal(new[] { "XML file error!" }, Shown.Messages(() => combo.SelectedIndex = combo.Items.IndexOf("zz_extra.xml")));
                 Assert.Equal(1.0, s.Get<double>("g_CurrentRatiochA"));
             }
         }

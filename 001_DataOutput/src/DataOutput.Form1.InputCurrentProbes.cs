@@ -36,13 +36,13 @@ namespace DataOutput
 			// and the constant is the current at 0 V. For example, -5.000 A at -3.248 V and 5.000
 			// A at 3.248 V give ratio 10 / 6.496 ≈ 1.539 and constant -5 + 1.539 × 3.248 ≈ 0.
 			this.g_CurrentRatioch5 = (num3 - num) / (num4 - num2);
-			this.g_CurrentConstch5 = num - this.g_CurrentRatioch5 * num2;
 			// The ratio is NaN only for 0/0, when both points carry the same current and the same
 			// voltage. The ratio then falls back to 1.
 			if (Double.IsNaN(this.g_CurrentRatioch5))
 			{
 				this.g_CurrentRatioch5 = 1.0;
 			}
+			this.g_CurrentConstch5 = num - this.g_CurrentRatioch5 * num2;
 		}
 
 		/// <summary>
@@ -60,11 +60,11 @@ namespace DataOutput
 			Double.TryParse(this.txtBoxCurrentProbesMaxAch5.Text, out num3);
 			Double.TryParse(this.txtBoxCurrentProbesMaxVch5.Text, out num4);
 			this.g_CurrentRatioch5 = (num3 - num) / (num4 - num2);
-			this.g_CurrentConstch5 = num - this.g_CurrentRatioch5 * num2;
 			if (Double.IsNaN(this.g_CurrentRatioch5))
 			{
 				this.g_CurrentRatioch5 = 1.0;
 			}
+			this.g_CurrentConstch5 = num - this.g_CurrentRatioch5 * num2;
 		}
 
 		private void checkBoxCurrentProbesch6_CheckedChanged(object sender, EventArgs e)
@@ -305,11 +305,11 @@ namespace DataOutput
 			Double.TryParse(this.txtBoxCurrentProbesMaxAch6.Text, out num3);
 			Double.TryParse(this.txtBoxCurrentProbesMaxVch6.Text, out num4);
 			this.g_CurrentRatioch6 = (num3 - num) / (num4 - num2);
-			this.g_CurrentConstch6 = num - this.g_CurrentRatioch6 * num2;
 			if (Double.IsNaN(this.g_CurrentRatioch6))
 			{
 				this.g_CurrentRatioch6 = 1.0;
 			}
+			this.g_CurrentConstch6 = num - this.g_CurrentRatioch6 * num2;
 		}
 
 		/// <summary>
@@ -327,11 +327,11 @@ namespace DataOutput
 			Double.TryParse(this.txtBoxCurrentProbesMaxAch6.Text, out num3);
 			Double.TryParse(this.txtBoxCurrentProbesMaxVch6.Text, out num4);
 			this.g_CurrentRatioch6 = (num3 - num) / (num4 - num2);
-			this.g_CurrentConstch6 = num - this.g_CurrentRatioch6 * num2;
 			if (Double.IsNaN(this.g_CurrentRatioch6))
 			{
 				this.g_CurrentRatioch6 = 1.0;
 			}
+			this.g_CurrentConstch6 = num - this.g_CurrentRatioch6 * num2;
 		}
 
 		private void checkBoxCurrentProbesch7_CheckedChanged(object sender, EventArgs e)
@@ -507,11 +507,11 @@ namespace DataOutput
 			Double.TryParse(this.txtBoxCurrentProbesMaxAch7.Text, out num3);
 			Double.TryParse(this.txtBoxCurrentProbesMaxVch7.Text, out num4);
 			this.g_CurrentRatioch7 = (num3 - num) / (num4 - num2);
-			this.g_CurrentConstch7 = num - this.g_CurrentRatioch7 * num2;
 			if (Double.IsNaN(this.g_CurrentRatioch7))
 			{
 				this.g_CurrentRatioch7 = 1.0;
 			}
+			this.g_CurrentConstch7 = num - this.g_CurrentRatioch7 * num2;
 		}
 
 		private void CurrentProbesch7Ratio()
@@ -525,11 +525,11 @@ namespace DataOutput
 			Double.TryParse(this.txtBoxCurrentProbesMaxAch7.Text, out num3);
 			Double.TryParse(this.txtBoxCurrentProbesMaxVch7.Text, out num4);
 			this.g_CurrentRatioch7 = (num3 - num) / (num4 - num2);
-			this.g_CurrentConstch7 = num - this.g_CurrentRatioch7 * num2;
 			if (Double.IsNaN(this.g_CurrentRatioch7))
 			{
 				this.g_CurrentRatioch7 = 1.0;
 			}
+			this.g_CurrentConstch7 = num - this.g_CurrentRatioch7 * num2;
 		}
 
 		private void checkBoxCurrentProbesch8_CheckedChanged(object sender, EventArgs e)
@@ -736,11 +736,11 @@ namespace DataOutput
 			Double.TryParse(this.txtBoxCurrentProbesMaxAch8.Text, out num3);
 			Double.TryParse(this.txtBoxCurrentProbesMaxVch8.Text, out num4);
 			this.g_CurrentRatioch8 = (num3 - num) / (num4 - num2);
-			this.g_CurrentConstch8 = num - this.g_CurrentRatioch8 * num2;
 			if (Double.IsNaN(this.g_CurrentRatioch8))
 			{
 				this.g_CurrentRatioch8 = 1.0;
 			}
+			this.g_CurrentConstch8 = num - this.g_CurrentRatioch8 * num2;
 		}
 
 		private void CurrentProbesch8Ratio()
@@ -754,11 +754,11 @@ namespace DataOutput
 			Double.TryParse(this.txtBoxCurrentProbesMaxAch8.Text, out num3);
 			Double.TryParse(this.txtBoxCurrentProbesMaxVch8.Text, out num4);
 			this.g_CurrentRatioch8 = (num3 - num) / (num4 - num2);
-			this.g_CurrentConstch8 = num - this.g_CurrentRatioch8 * num2;
 			if (Double.IsNaN(this.g_CurrentRatioch8))
 			{
 				this.g_CurrentRatioch8 = 1.0;
 			}
+			this.g_CurrentConstch8 = num - this.g_CurrentRatioch8 * num2;
 		}
 
 		/// <summary>

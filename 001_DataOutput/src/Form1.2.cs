@@ -648,10 +648,10 @@ namespace DataOutput
             // and max (5 A, 1 V) give ratio 5 and const 0, so a 0.2 V sample becomes 1.0. A field
             // that fails to parse counts as 0.
             g_CurrentRatiochA = (maxbval - minbval) / (maxaval - minaval);
-            g_CurrentConstchA = minbval - g_CurrentRatiochA * minaval;
             // This catches only NaN, which comes from 0/0 when both spans are zero. A zero V span
             // with a nonzero A span gives infinity, which is kept.
             if (double.IsNaN(g_CurrentRatiochA)) g_CurrentRatiochA = 1.0;
+            g_CurrentConstchA = minbval - g_CurrentRatiochA * minaval;
         }
 
         // 计算电流探头数据的比例
@@ -663,8 +663,8 @@ namespace DataOutput
             double.TryParse(txtBoxCurrentProbesMaxAchA.Text, out maxbval);              
             double.TryParse(txtBoxCurrentProbesMaxVchA.Text, out maxaval);              
             g_CurrentRatiochA = (maxbval - minbval) / (maxaval - minaval);
-            g_CurrentConstchA = minbval - g_CurrentRatiochA * minaval;
             if (double.IsNaN(g_CurrentRatiochA)) g_CurrentRatiochA = 1.0;
+            g_CurrentConstchA = minbval - g_CurrentRatiochA * minaval;
         }
 
         // 通道探头选择   B  

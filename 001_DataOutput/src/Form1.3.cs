@@ -236,12 +236,12 @@ namespace DataOutput {
 			double.TryParse(txtBoxCurrentProbesMaxAchB.Text, out x2);
 			double.TryParse(txtBoxCurrentProbesMaxVchB.Text, out y2);
 			g_CurrentRatiochB = (x2 - x1) / (y2 - y1);
-			g_CurrentConstchB = x1 - g_CurrentRatiochB * y1;
 			// NaN arises only when both differences are zero, as described in
 			// CurrentProbeschBRatio.
 			if (double.IsNaN(g_CurrentRatiochB)) {
 				g_CurrentRatiochB = 1;
 			}
+			g_CurrentConstchB = x1 - g_CurrentRatiochB * y1;
 
 		}
 		private void CurrentProbeschBRatio() {
@@ -255,12 +255,12 @@ namespace DataOutput {
 			double.TryParse(txtBoxCurrentProbesMaxAchB.Text, out x2);
 			double.TryParse(txtBoxCurrentProbesMaxVchB.Text, out y2);
 			g_CurrentRatiochB = (x2 - x1) / (y2 - y1);
-			g_CurrentConstchB = x1 - g_CurrentRatiochB * y1;
 			// Only 0/0 gives NaN here, for example when all four fields are blank or unparsable,
 			// because a failed TryParse leaves its output at 0.
 			if (double.IsNaN(g_CurrentRatiochB)) {
 				g_CurrentRatiochB = 1;
 			}
+			g_CurrentConstchB = x1 - g_CurrentRatiochB * y1;
 
 		}
 		/// <summary>
@@ -436,10 +436,10 @@ namespace DataOutput {
 			double.TryParse(txtBoxCurrentProbesMaxAchC.Text, out x2);
 			double.TryParse(txtBoxCurrentProbesMaxVchC.Text, out y2);
 			g_CurrentRatiochC = (x2 - x1) / (y2 - y1);
-			g_CurrentConstchC = x1 - g_CurrentRatiochC * y1;
 			if (double.IsNaN(g_CurrentRatiochC)) {
 				g_CurrentRatiochC = 1;
 			}
+			g_CurrentConstchC = x1 - g_CurrentRatiochC * y1;
 
 		}
 		private void CurrentProbeschCRatio() {
@@ -450,10 +450,10 @@ namespace DataOutput {
 			double.TryParse(txtBoxCurrentProbesMaxVchC.Text, out y2);
 			// Same two-point line as channel B. Preset 2 here gives 20 / 1 = 20 with constant 0.
 			g_CurrentRatiochC = (x2 - x1) / (y2 - y1);
-			g_CurrentConstchC = x1 - g_CurrentRatiochC * y1;
 			if (double.IsNaN(g_CurrentRatiochC)) {
 				g_CurrentRatiochC = 1;
 			}
+			g_CurrentConstchC = x1 - g_CurrentRatiochC * y1;
 
 		}
 		private void checkBoxCurrentProbeschD_CheckedChanged(object sender, EventArgs e) {
@@ -662,10 +662,10 @@ namespace DataOutput {
 			double.TryParse(txtBoxCurrentProbesMaxAchD.Text, out x2);
 			double.TryParse(txtBoxCurrentProbesMaxVchD.Text, out y2);
 			g_CurrentRatiochD = (x2 - x1) / (y2 - y1);
-			g_CurrentConstchD = x1 - g_CurrentRatiochD * y1;
 			if (double.IsNaN(g_CurrentRatiochD)) {
 				g_CurrentRatiochD = 1;
 			}
+			g_CurrentConstchD = x1 - g_CurrentRatiochD * y1;
 
 		}
 		private void CurrentProbeschDRatio() {
@@ -675,10 +675,10 @@ namespace DataOutput {
 			double.TryParse(txtBoxCurrentProbesMaxAchD.Text, out x2);
 			double.TryParse(txtBoxCurrentProbesMaxVchD.Text, out y2);
 			g_CurrentRatiochD = (x2 - x1) / (y2 - y1);
-			g_CurrentConstchD = x1 - g_CurrentRatiochD * y1;
 			if (double.IsNaN(g_CurrentRatiochD)) {
 				g_CurrentRatiochD = 1;
 			}
+			g_CurrentConstchD = x1 - g_CurrentRatiochD * y1;
 
 		}
 		private void checkBoxCurrentProbesch5_CheckedChanged(object sender, EventArgs e) {
