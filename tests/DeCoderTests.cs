@@ -128,6 +128,8 @@ namespace Tests
             var b = Program.Line(false, Second);
             Assert.Equal(807, Results(Process(a, b, 1, 2)).Single().Flexray_Result.Single().identify_val);
             Assert.Equal(IdecodChannelName.chB, Results(Process(a, b, 1, 2))[0].IdecodChannelsNoodle_Name);
+            // Line B's frame start is searched on line B's own samples, whatever line A holds.
+            Assert.Equal(807, Results(Process(Enumerable.Repeat(Program.Idle, b.Count).ToList(), b, 1, 2)).Single().Flexray_Result.Single().identify_val);
             Assert.Empty(Results(Process(a, b, 1, 3)));
             Assert.Empty(Results(Process(a, b, 3)));
         }
@@ -139,6 +141,35 @@ namespace Tests
             d.IdecodChannelsUnion.UnionGlobleIdecodParams.IdecodParams_FLEXRAYParam.SdLine = 3;
             d._ExecuteDecod();
             Assert.Empty(Results(d));
+            // Without a result holder a decode returns, processed or not.
+            d.IdecodChannelsUnion.UnionGlobleIdecodBusResult = null;
+            d._ExecuteDecod();
+            var fresh = new Idecod_FLEXRAY();
+            fresh.IdecodChannelsUnion.UnionGlobleIdecodBusResult = null;
+            fresh._ExecuteDecod();
+        }
+
+        [Fact]
+        public void TheHeaderIsReadFromTheEdgePulseOnward()
+        {
+            // The start edge under half a bit before the first high pulse: all 16 bits follow it,
+            // and the start section is their top five.
+            var line = Program.Line(false, "11011" + "10110100011" + "10100101110000111100110011001100" + "1010101010101010");
+            line.InsertRange(100, Enumerable.Repeat(Program.Low, 4));
+            var f = Results(Process(line, null, 1)).Single().Flexray_Result.Single();
+            Assert.Equal(new[] { 27, 1443, 82, 1807 }, new[] { f.s_val, f.identify_val, f.std_ide_val, f.crcBorder_val });
+            // A 3-sample glitch after a start edge is snapped to no width: it starts no frame.
+            var glitch = Enumerable.Repeat(Program.Idle, 100).Concat(Enumerable.Repeat(Program.Low, 20)).Concat(Enumerable.Repeat(Program.High, 3))
+                .Concat(Enumerable.Repeat(Program.Low, 20)).Concat(Program.Line(false, First)).ToList();
+            Assert.Equal(1443, Results(Process(glitch, null, 1)).Single().Flexray_Result.Single().identify_val);
+            // Bits of 10 and 11 samples: the bits before the edge pulse are counted to the nearest
+            // bit, and the fields are 5, 11, 7 and 11 times its bit time, 32 samples over 3 bits.
+            string bits = Program.Frame("11100100111", "10100101110000111100110011001100");
+            var even = Enumerable.Repeat(Program.Idle, 100).ToList();
+            for (int k = 0; k < bits.Length; k++) even.AddRange(Enumerable.Repeat(bits[k] == '1' ? Program.High : Program.Low, (k + 1) * 21 / 2 - k * 21 / 2));
+            even.AddRange(Enumerable.Repeat(Program.Idle, 100));
+            f = Results(Process(even, null, 1)).Single().Flexray_Result.Single();
+            Assert.Equal(new[] { 1831, 100, 153, 270, 344, 461 }, new[] { f.identify_val, f.s_start, f.s_end, f.identify_end, f.std_ide_end, f.crcBorder_end });
         }
 
         [Fact]

@@ -413,7 +413,9 @@ namespace DeCoderLibrary
             int n_tmp = 0;
             bool IsHave = false;
 
-            IdecodChannel f_Channel = IdecodUSBInterChannels.IdecodUSBInter_Channels[0];
+            // The frame start is searched on the raw samples of the line decoded. The merged line,
+            // which takes its range from line A, uses line A, the first.
+            IdecodChannel f_Channel = IdecodUSBInterChannels.IdecodUSBInter_Channels.Find(x => x.IdecodChannel_Name == _channelsSubsectionPart.IdecodChannel_Name) ?? IdecodUSBInterChannels.IdecodUSBInter_Channels[0];
             // Mid sits one quarter of the way up the channel's range and Max sits three quarters
             // up. With nMin 0 and nMax 200, Mid is 50 and Max is 150.
             int n_ThreshHold_Mid = (int)((f_Channel.IdecodChannel_nMax - f_Channel.IdecodChannel_nMin) / 4) + f_Channel.IdecodChannel_nMin;
@@ -442,8 +444,9 @@ namespace DeCoderLibrary
                         }
                     }
                     // Zero means no start edge was found in the backwards search. Sample index 0
-                    // is never reported as a start, because the loop stops at n_a >= 1.
-                    if (0 != n_Begin)
+                    // is never reported as a start, because the loop stops at n_a >= 1. A pulse
+                    // that Amend snapped to no bit count gives no bit time and starts no frame.
+                    if (0 != n_Begin && 0 != Sdatas[n_i].BitWidth)
                     {
                         // At least one pulse must follow the edge pulse before the header can be
                         // read.
@@ -451,13 +454,12 @@ namespace DeCoderLibrary
                             break;
                         // Samples per bit for this pulse: its sample span divided by its snapped
                         // bit count. A pulse covering 50 samples that was snapped to 5 bits gives
-                        // 10 samples per bit. A pulse whose BitWidth is zero would divide by zero
-                        // here, so this relies on Amend having set BitWidth on the pulse.
-                        float Standerd = (Sdatas[n_i].dis_e - Sdatas[n_i].dis_s) / Sdatas[n_i].BitWidth;
+                        // 10 samples per bit, and 31 samples snapped to 3 bits give 10.33.
+                        float Standerd = (float)(Sdatas[n_i].dis_e - Sdatas[n_i].dis_s) / Sdatas[n_i].BitWidth;
                         // Number of whole bits between the located frame start and the start of
-                        // this pulse. With a start 30 samples before dis_s and 10 samples per bit,
-                        // this gives 3 bits already elapsed before the pulse.
-                        int nBeginTime = (int)((Sdatas[n_i].dis_s - n_Begin) / Standerd);
+                        // this pulse, to the nearest bit. With a start 30 samples before dis_s and
+                        // 10 samples per bit, this gives 3 bits already elapsed before the pulse.
+                        int nBeginTime = (int)Math.Round((Sdatas[n_i].dis_s - n_Begin) / Standerd);
                         short tmp_Head_u16 = 0;
                         int nHeadBits = nBeginTime;
                         // The first 16 bits cover the start section and the identifier. Bits
@@ -505,7 +507,8 @@ namespace DeCoderLibrary
                             if (IsHave)
                             {
                                 FLEXRAY_RESULT_DETAILED f_FlexDetail = new FLEXRAY_RESULT_DETAILED();
-                                f_FlexDetail.s_val = tmp_Head_u16 >> 31;
+                                // The start section is the top 5 of the 16 bits.
+                                f_FlexDetail.s_val = (tmp_Head_u16 >> 11) & 0x1f;
                                 f_FlexDetail.s_start = n_Begin;
                                 // Field boundaries are computed in samples as bit count times
                                 // samples per bit: 5 bits for the start section, then 11 for the
@@ -1229,11 +1232,12 @@ namespace DeCoderLibrary
         }
         public void _ExecuteDecod()
         {
-            // Each early exit still clears the FlexRay results, so stale frames from an earlier
-            // capture are not shown.
+            // Without a result holder there is nothing to clear or fill. Every other early exit
+            // still clears the FlexRay results, so stale frames from an earlier capture are not
+            // shown.
+            if (IdecodChannelsUnionGlobleIdecodBusResultIsNull()) return;
             if (IdecodChannelsToDigitalIsNull()) { IdecodChannelsUnion.UnionGlobleIdecodBusResult.Idecod_BUSRESULTSpecifyRESClear(IdecodingMode.Flexray); return; }
             if (IdecodChannelsSubsection_PartsIsNull()) { IdecodChannelsUnion.UnionGlobleIdecodBusResult.Idecod_BUSRESULTSpecifyRESClear(IdecodingMode.Flexray); return; }
-            if (IdecodChannelsUnionGlobleIdecodBusResultIsNull()) { IdecodChannelsUnion.UnionGlobleIdecodBusResult.Idecod_BUSRESULTSpecifyRESClear(IdecodingMode.Flexray); return; }
             IdecodChannelsUnion.UnionGlobleIdecodBusResult.Idecod_BUSRESULTSpecifyRESClear(IdecodingMode.Flexray);
             if (IdecodChannelsUnionGlobleIdecodParamsIsNull())
                 return;
@@ -1307,7 +1311,7 @@ namespace DeCoderLibrary
                 return;
             }
             // The range starts left of the window but ends inside it, so only the end is mapped.
-            if ((n_s < IdecodChannelsSubsectionToScreenPixel.IdecodChannelsSubsectionToScreenPixel__nXpx_bufferStart) && (n_d >= IdecodChannelsSubsectionToScreenPixel.IdecodChannelsSubsectionToScreenPixel__nXpx_bufferStart) && (n_d < IdecodChannelsSubsectionToScreenPixel.IdecodChannelsSubsectionToScreenPixel__nXpx_bufferEnd))
+            if ((n_s < IdecodChannelsSubsectionToScreenPixel.IdecodChannelsSubsectionToScreenPixel__nXpx_bufferStart) && (n_d >= IdecodChannelsSubsectionToScreenPixel.IdecodChannelsSubsectionToScreenPixel__nXpx_bufferStart) && (n_d <= IdecodChannelsSubsectionToScreenPixel.IdecodChannelsSubsectionToScreenPixel__nXpx_bufferEnd))
             {
                 n_nFlag2 = n_d;
                 nXpx_s = 0.0f;
@@ -1317,11 +1321,11 @@ namespace DeCoderLibrary
 
                 return;
             }
-            // The range starts inside the window but ends past it, so its end is clipped to
-            // bufferEnd.
+            // The range starts inside the window, or left of it, but ends past it, so its end is
+            // clipped to bufferEnd and a start left of the window is pinned to x = 0.
             if ((n_s <= IdecodChannelsSubsectionToScreenPixel.IdecodChannelsSubsectionToScreenPixel__nXpx_bufferEnd) && (n_d > IdecodChannelsSubsectionToScreenPixel.IdecodChannelsSubsectionToScreenPixel__nXpx_bufferEnd))
             {
-                n_nFlag1 = n_s;
+                n_nFlag1 = Math.Max(n_s, IdecodChannelsSubsectionToScreenPixel.IdecodChannelsSubsectionToScreenPixel__nXpx_bufferStart);
                 n_nFlag2 = IdecodChannelsSubsectionToScreenPixel.IdecodChannelsSubsectionToScreenPixel__nXpx_bufferEnd;
                 n_nFlag1 = n_nFlag1 - IdecodChannelsSubsectionToScreenPixel.IdecodChannelsSubsectionToScreenPixel__nXpx_bufferStart;
                 nXpx_s = n_nFlag1 * IdecodChannelsSubsectionToScreenPixel.IdecodChannelsSubsectionToScreenPixel__nXpx_screen_1Px;
