@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using DataOutput;
 using Xunit;
@@ -20,6 +22,21 @@ namespace Tests
         public void StartSetsEveryTextAndListsTheProbeFiles()
         {
             globleVariables.byOscModel = 1;
+            // The English language file beside the program sets the English UI culture.
+            string language = Path.Combine(Application.StartupPath, "language");
+            Directory.CreateDirectory(language);
+            File.WriteAllText(Path.Combine(language, "English.language"), "");
+            var culture = Thread.CurrentThread.CurrentUICulture;
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo("de-DE");
+            try
+            {
+                using (new Shown()) Assert.Equal("en-US", Thread.CurrentThread.CurrentUICulture.Name);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentUICulture = culture;
+                Directory.Delete(language, true);
+            }
             using (var s = new Shown(probes: true))
             {
                 Assert.Equal(2, globleVariables.byOscModel);        // the test host's first argument is no model
@@ -380,6 +397,30 @@ namespace Tests
                 combo.SelectedIndex = combo.Items.IndexOf("zz_extra.xml");
                 foreach (string ch in new[] { "chA", "ch6", "chC" }) Assert.Equal(0.4, (double)s.Call("CurrentProbesFun" + ch, 0.4));
             }
+        }
+
+        [Fact]
+        public void ProbePointsAreReadWithADotInAnyCulture()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                using (var s = new Shown())
+                {
+                    // ch7's preset 100 A/V, and chA's points typed as 0 A at 0 V and 1.5 A at 1 V, then OK.
+                    s.Get<TabControl>("tabControl1").SelectedIndex = 1;
+                    s.Get<CheckBox>("checkBoxCurrentProbesch7").Checked = true;
+                    s.Get<ComboBox>("cobBoxCurrentProbesch7").SelectedIndex = 5;
+                    Assert.Equal(100.0, (double)s.Call("CurrentProbesFunch7", 1.0), 9);
+                    s.Get<TabControl>("tabControl1").SelectedIndex = 0;
+                    s.Get<CheckBox>("checkBoxCurrentProbeschA").Checked = true;
+                    s.Get<TextBox>("txtBoxCurrentProbesMaxAchA").Text = "1.5";
+                    s.Get<Button>("butCurrentProbeschAOK").PerformClick();
+                    Assert.Equal(1.5, (double)s.Call("CurrentProbesFunchA", 1.0), 9);
+                }
+            }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 namespace DataOutput
 {
@@ -26,19 +27,20 @@ namespace DataOutput
 			double num2 = 0.0;
 			double num3 = 0.0;
 			double num4 = 0.0;
-			// TryParse uses the current culture and writes 0 when it fails. An empty or unreadable
-			// box therefore counts as 0 and shows no message.
-			Double.TryParse(this.txtBoxCurrentProbesMinAch5.Text, out num);
-			Double.TryParse(this.txtBoxCurrentProbesMinVch5.Text, out num2);
-			Double.TryParse(this.txtBoxCurrentProbesMaxAch5.Text, out num3);
-			Double.TryParse(this.txtBoxCurrentProbesMaxVch5.Text, out num4);
+			// The boxes hold numbers with a dot, as typed, preset or filled from a file, so TryParse
+			// reads them in the invariant culture. It writes 0 when it fails. An empty or
+			// unreadable box therefore counts as 0 and shows no message.
+			Double.TryParse(this.txtBoxCurrentProbesMinAch5.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num);
+			Double.TryParse(this.txtBoxCurrentProbesMinVch5.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num2);
+			Double.TryParse(this.txtBoxCurrentProbesMaxAch5.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num3);
+			Double.TryParse(this.txtBoxCurrentProbesMaxVch5.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num4);
 			// Two-point line through (MinV, MinA) and (MaxV, MaxA). The ratio is current per volt
 			// and the constant is the current at 0 V. For example, -5.000 A at -3.248 V and 5.000
 			// A at 3.248 V give ratio 10 / 6.496 ≈ 1.539 and constant -5 + 1.539 × 3.248 ≈ 0.
 			this.g_CurrentRatioch5 = (num3 - num) / (num4 - num2);
-			// The ratio is NaN only for 0/0, when both points carry the same current and the same
-			// voltage. The ratio then falls back to 1.
-			if (Double.IsNaN(this.g_CurrentRatioch5))
+			// The ratio is NaN for 0/0, when both points carry the same current and the same
+			// voltage, and infinite when only the voltages are equal. It then falls back to 1.
+			if (Double.IsNaN(this.g_CurrentRatioch5) || Double.IsInfinity(this.g_CurrentRatioch5))
 			{
 				this.g_CurrentRatioch5 = 1.0;
 			}
@@ -55,12 +57,12 @@ namespace DataOutput
 			double num2 = 0.0;
 			double num3 = 0.0;
 			double num4 = 0.0;
-			Double.TryParse(this.txtBoxCurrentProbesMinAch5.Text, out num);
-			Double.TryParse(this.txtBoxCurrentProbesMinVch5.Text, out num2);
-			Double.TryParse(this.txtBoxCurrentProbesMaxAch5.Text, out num3);
-			Double.TryParse(this.txtBoxCurrentProbesMaxVch5.Text, out num4);
+			Double.TryParse(this.txtBoxCurrentProbesMinAch5.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num);
+			Double.TryParse(this.txtBoxCurrentProbesMinVch5.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num2);
+			Double.TryParse(this.txtBoxCurrentProbesMaxAch5.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num3);
+			Double.TryParse(this.txtBoxCurrentProbesMaxVch5.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num4);
 			this.g_CurrentRatioch5 = (num3 - num) / (num4 - num2);
-			if (Double.IsNaN(this.g_CurrentRatioch5))
+			if (Double.IsNaN(this.g_CurrentRatioch5) || Double.IsInfinity(this.g_CurrentRatioch5))
 			{
 				this.g_CurrentRatioch5 = 1.0;
 			}
@@ -222,14 +224,14 @@ namespace DataOutput
 						}
 						else
 						{
-							// "N3" rounds to three decimals and adds the current culture's group
-							// separator, so 1234.5678 becomes "1,234.568". The ratio is then
-							// computed from these rounded values, and TryParse in the same culture
-							// reads the separator back.
-							this.txtBoxCurrentProbesMinAch6.Text = this.m_ProbesFilesInfo.ParameterU_0.ToString("N3");
-							this.txtBoxCurrentProbesMinVch6.Text = this.m_ProbesFilesInfo.ParameterV_0.ToString("N3");
-							this.txtBoxCurrentProbesMaxAch6.Text = this.m_ProbesFilesInfo.ParameterU_1.ToString("N3");
-							this.txtBoxCurrentProbesMaxVch6.Text = this.m_ProbesFilesInfo.ParameterV_1.ToString("N3");
+							// "N3" rounds to three decimals and adds the invariant group separator,
+							// so 1234.5678 becomes "1,234.568". The ratio is then computed from
+							// these rounded values, and TryParse in the same culture reads the
+							// separator back.
+							this.txtBoxCurrentProbesMinAch6.Text = this.m_ProbesFilesInfo.ParameterU_0.ToString("N3", CultureInfo.InvariantCulture);
+							this.txtBoxCurrentProbesMinVch6.Text = this.m_ProbesFilesInfo.ParameterV_0.ToString("N3", CultureInfo.InvariantCulture);
+							this.txtBoxCurrentProbesMaxAch6.Text = this.m_ProbesFilesInfo.ParameterU_1.ToString("N3", CultureInfo.InvariantCulture);
+							this.txtBoxCurrentProbesMaxVch6.Text = this.m_ProbesFilesInfo.ParameterV_1.ToString("N3", CultureInfo.InvariantCulture);
 							this.CurrentProbesch6Ratio();
 						}
 					}
@@ -300,12 +302,12 @@ namespace DataOutput
 			double num2 = 0.0;
 			double num3 = 0.0;
 			double num4 = 0.0;
-			Double.TryParse(this.txtBoxCurrentProbesMinAch6.Text, out num);
-			Double.TryParse(this.txtBoxCurrentProbesMinVch6.Text, out num2);
-			Double.TryParse(this.txtBoxCurrentProbesMaxAch6.Text, out num3);
-			Double.TryParse(this.txtBoxCurrentProbesMaxVch6.Text, out num4);
+			Double.TryParse(this.txtBoxCurrentProbesMinAch6.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num);
+			Double.TryParse(this.txtBoxCurrentProbesMinVch6.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num2);
+			Double.TryParse(this.txtBoxCurrentProbesMaxAch6.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num3);
+			Double.TryParse(this.txtBoxCurrentProbesMaxVch6.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num4);
 			this.g_CurrentRatioch6 = (num3 - num) / (num4 - num2);
-			if (Double.IsNaN(this.g_CurrentRatioch6))
+			if (Double.IsNaN(this.g_CurrentRatioch6) || Double.IsInfinity(this.g_CurrentRatioch6))
 			{
 				this.g_CurrentRatioch6 = 1.0;
 			}
@@ -322,12 +324,12 @@ namespace DataOutput
 			double num2 = 0.0;
 			double num3 = 0.0;
 			double num4 = 0.0;
-			Double.TryParse(this.txtBoxCurrentProbesMinAch6.Text, out num);
-			Double.TryParse(this.txtBoxCurrentProbesMinVch6.Text, out num2);
-			Double.TryParse(this.txtBoxCurrentProbesMaxAch6.Text, out num3);
-			Double.TryParse(this.txtBoxCurrentProbesMaxVch6.Text, out num4);
+			Double.TryParse(this.txtBoxCurrentProbesMinAch6.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num);
+			Double.TryParse(this.txtBoxCurrentProbesMinVch6.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num2);
+			Double.TryParse(this.txtBoxCurrentProbesMaxAch6.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num3);
+			Double.TryParse(this.txtBoxCurrentProbesMaxVch6.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num4);
 			this.g_CurrentRatioch6 = (num3 - num) / (num4 - num2);
-			if (Double.IsNaN(this.g_CurrentRatioch6))
+			if (Double.IsNaN(this.g_CurrentRatioch6) || Double.IsInfinity(this.g_CurrentRatioch6))
 			{
 				this.g_CurrentRatioch6 = 1.0;
 			}
@@ -448,10 +450,10 @@ namespace DataOutput
 						}
 						else
 						{
-							this.txtBoxCurrentProbesMinAch7.Text = this.m_ProbesFilesInfo.ParameterU_0.ToString("N3");
-							this.txtBoxCurrentProbesMinVch7.Text = this.m_ProbesFilesInfo.ParameterV_0.ToString("N3");
-							this.txtBoxCurrentProbesMaxAch7.Text = this.m_ProbesFilesInfo.ParameterU_1.ToString("N3");
-							this.txtBoxCurrentProbesMaxVch7.Text = this.m_ProbesFilesInfo.ParameterV_1.ToString("N3");
+							this.txtBoxCurrentProbesMinAch7.Text = this.m_ProbesFilesInfo.ParameterU_0.ToString("N3", CultureInfo.InvariantCulture);
+							this.txtBoxCurrentProbesMinVch7.Text = this.m_ProbesFilesInfo.ParameterV_0.ToString("N3", CultureInfo.InvariantCulture);
+							this.txtBoxCurrentProbesMaxAch7.Text = this.m_ProbesFilesInfo.ParameterU_1.ToString("N3", CultureInfo.InvariantCulture);
+							this.txtBoxCurrentProbesMaxVch7.Text = this.m_ProbesFilesInfo.ParameterV_1.ToString("N3", CultureInfo.InvariantCulture);
 							this.CurrentProbesch7Ratio();
 						}
 					}
@@ -502,12 +504,12 @@ namespace DataOutput
 			double num2 = 0.0;
 			double num3 = 0.0;
 			double num4 = 0.0;
-			Double.TryParse(this.txtBoxCurrentProbesMinAch7.Text, out num);
-			Double.TryParse(this.txtBoxCurrentProbesMinVch7.Text, out num2);
-			Double.TryParse(this.txtBoxCurrentProbesMaxAch7.Text, out num3);
-			Double.TryParse(this.txtBoxCurrentProbesMaxVch7.Text, out num4);
+			Double.TryParse(this.txtBoxCurrentProbesMinAch7.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num);
+			Double.TryParse(this.txtBoxCurrentProbesMinVch7.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num2);
+			Double.TryParse(this.txtBoxCurrentProbesMaxAch7.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num3);
+			Double.TryParse(this.txtBoxCurrentProbesMaxVch7.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num4);
 			this.g_CurrentRatioch7 = (num3 - num) / (num4 - num2);
-			if (Double.IsNaN(this.g_CurrentRatioch7))
+			if (Double.IsNaN(this.g_CurrentRatioch7) || Double.IsInfinity(this.g_CurrentRatioch7))
 			{
 				this.g_CurrentRatioch7 = 1.0;
 			}
@@ -520,12 +522,12 @@ namespace DataOutput
 			double num2 = 0.0;
 			double num3 = 0.0;
 			double num4 = 0.0;
-			Double.TryParse(this.txtBoxCurrentProbesMinAch7.Text, out num);
-			Double.TryParse(this.txtBoxCurrentProbesMinVch7.Text, out num2);
-			Double.TryParse(this.txtBoxCurrentProbesMaxAch7.Text, out num3);
-			Double.TryParse(this.txtBoxCurrentProbesMaxVch7.Text, out num4);
+			Double.TryParse(this.txtBoxCurrentProbesMinAch7.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num);
+			Double.TryParse(this.txtBoxCurrentProbesMinVch7.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num2);
+			Double.TryParse(this.txtBoxCurrentProbesMaxAch7.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num3);
+			Double.TryParse(this.txtBoxCurrentProbesMaxVch7.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num4);
 			this.g_CurrentRatioch7 = (num3 - num) / (num4 - num2);
-			if (Double.IsNaN(this.g_CurrentRatioch7))
+			if (Double.IsNaN(this.g_CurrentRatioch7) || Double.IsInfinity(this.g_CurrentRatioch7))
 			{
 				this.g_CurrentRatioch7 = 1.0;
 			}
@@ -674,10 +676,10 @@ namespace DataOutput
 						}
 						else
 						{
-							this.txtBoxCurrentProbesMinAch8.Text = this.m_ProbesFilesInfo.ParameterU_0.ToString("N3");
-							this.txtBoxCurrentProbesMinVch8.Text = this.m_ProbesFilesInfo.ParameterV_0.ToString("N3");
-							this.txtBoxCurrentProbesMaxAch8.Text = this.m_ProbesFilesInfo.ParameterU_1.ToString("N3");
-							this.txtBoxCurrentProbesMaxVch8.Text = this.m_ProbesFilesInfo.ParameterV_1.ToString("N3");
+							this.txtBoxCurrentProbesMinAch8.Text = this.m_ProbesFilesInfo.ParameterU_0.ToString("N3", CultureInfo.InvariantCulture);
+							this.txtBoxCurrentProbesMinVch8.Text = this.m_ProbesFilesInfo.ParameterV_0.ToString("N3", CultureInfo.InvariantCulture);
+							this.txtBoxCurrentProbesMaxAch8.Text = this.m_ProbesFilesInfo.ParameterU_1.ToString("N3", CultureInfo.InvariantCulture);
+							this.txtBoxCurrentProbesMaxVch8.Text = this.m_ProbesFilesInfo.ParameterV_1.ToString("N3", CultureInfo.InvariantCulture);
 							this.CurrentProbesch8Ratio();
 						}
 					}
@@ -731,12 +733,12 @@ namespace DataOutput
 			double num2 = 0.0;
 			double num3 = 0.0;
 			double num4 = 0.0;
-			Double.TryParse(this.txtBoxCurrentProbesMinAch8.Text, out num);
-			Double.TryParse(this.txtBoxCurrentProbesMinVch8.Text, out num2);
-			Double.TryParse(this.txtBoxCurrentProbesMaxAch8.Text, out num3);
-			Double.TryParse(this.txtBoxCurrentProbesMaxVch8.Text, out num4);
+			Double.TryParse(this.txtBoxCurrentProbesMinAch8.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num);
+			Double.TryParse(this.txtBoxCurrentProbesMinVch8.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num2);
+			Double.TryParse(this.txtBoxCurrentProbesMaxAch8.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num3);
+			Double.TryParse(this.txtBoxCurrentProbesMaxVch8.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num4);
 			this.g_CurrentRatioch8 = (num3 - num) / (num4 - num2);
-			if (Double.IsNaN(this.g_CurrentRatioch8))
+			if (Double.IsNaN(this.g_CurrentRatioch8) || Double.IsInfinity(this.g_CurrentRatioch8))
 			{
 				this.g_CurrentRatioch8 = 1.0;
 			}
@@ -749,12 +751,12 @@ namespace DataOutput
 			double num2 = 0.0;
 			double num3 = 0.0;
 			double num4 = 0.0;
-			Double.TryParse(this.txtBoxCurrentProbesMinAch8.Text, out num);
-			Double.TryParse(this.txtBoxCurrentProbesMinVch8.Text, out num2);
-			Double.TryParse(this.txtBoxCurrentProbesMaxAch8.Text, out num3);
-			Double.TryParse(this.txtBoxCurrentProbesMaxVch8.Text, out num4);
+			Double.TryParse(this.txtBoxCurrentProbesMinAch8.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num);
+			Double.TryParse(this.txtBoxCurrentProbesMinVch8.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num2);
+			Double.TryParse(this.txtBoxCurrentProbesMaxAch8.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num3);
+			Double.TryParse(this.txtBoxCurrentProbesMaxVch8.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out num4);
 			this.g_CurrentRatioch8 = (num3 - num) / (num4 - num2);
-			if (Double.IsNaN(this.g_CurrentRatioch8))
+			if (Double.IsNaN(this.g_CurrentRatioch8) || Double.IsInfinity(this.g_CurrentRatioch8))
 			{
 				this.g_CurrentRatioch8 = 1.0;
 			}

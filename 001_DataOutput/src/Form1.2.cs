@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
@@ -331,8 +332,8 @@ namespace DataOutput
                 }
                 // Integer division, so the percentage is truncated.
                 labelBatchProgress.Text = string.Format("{0}%",(val*100/nRange));
-                // The bar is set one step above val.
-                progressBatch.Value = val + 1;
+                // The bar is set one step above val, at most to its maximum.
+                progressBatch.Value = Math.Min(val + 1, progressBatch.Maximum);
             }
         }
         #endregion
@@ -541,10 +542,10 @@ namespace DataOutput
                             if (iload == 0) { Mbox("XML file error!", ""); }
                             else
                             {
-                                txtBoxCurrentProbesMinAchA.Text = m_ProbesFilesInfo.ParameterU_0.ToString("N3");
-                                txtBoxCurrentProbesMinVchA.Text = m_ProbesFilesInfo.ParameterV_0.ToString("N3");
-                                txtBoxCurrentProbesMaxAchA.Text = m_ProbesFilesInfo.ParameterU_1.ToString("N3");
-                                txtBoxCurrentProbesMaxVchA.Text = m_ProbesFilesInfo.ParameterV_1.ToString("N3");
+                                txtBoxCurrentProbesMinAchA.Text = m_ProbesFilesInfo.ParameterU_0.ToString("N3", CultureInfo.InvariantCulture);
+                                txtBoxCurrentProbesMinVchA.Text = m_ProbesFilesInfo.ParameterV_0.ToString("N3", CultureInfo.InvariantCulture);
+                                txtBoxCurrentProbesMaxAchA.Text = m_ProbesFilesInfo.ParameterU_1.ToString("N3", CultureInfo.InvariantCulture);
+                                txtBoxCurrentProbesMaxVchA.Text = m_ProbesFilesInfo.ParameterV_1.ToString("N3", CultureInfo.InvariantCulture);
                                 CurrentProbeschARatio();
                             }
                         }
@@ -639,18 +640,18 @@ namespace DataOutput
         {
             // Same formula as CurrentProbeschARatio. Both must change together.
             double minbval = 0.0, minaval = 0.0, maxbval = 0.0, maxaval = 0.0;
-            double.TryParse(txtBoxCurrentProbesMinAchA.Text, out minbval);              // 输入最小值电压
-            double.TryParse(txtBoxCurrentProbesMinVchA.Text, out minaval);              // 输入最小值电流
-            double.TryParse(txtBoxCurrentProbesMaxAchA.Text, out maxbval);              // 输入最大值电压
-            double.TryParse(txtBoxCurrentProbesMaxVchA.Text, out maxaval);              // 输入最大值电流
+            double.TryParse(txtBoxCurrentProbesMinAchA.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minbval);              // 输入最小值电压
+            double.TryParse(txtBoxCurrentProbesMinVchA.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minaval);              // 输入最小值电流
+            double.TryParse(txtBoxCurrentProbesMaxAchA.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxbval);              // 输入最大值电压
+            double.TryParse(txtBoxCurrentProbesMaxVchA.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxaval);              // 输入最大值电流
             // Maps the probe output (V fields) to the measured value (A fields): ratio = (maxA -
             // minA) / (maxV - minV) and const = minA - ratio * minV. For example, min (0 A, 0 V)
             // and max (5 A, 1 V) give ratio 5 and const 0, so a 0.2 V sample becomes 1.0. A field
             // that fails to parse counts as 0.
             g_CurrentRatiochA = (maxbval - minbval) / (maxaval - minaval);
-            // This catches only NaN, which comes from 0/0 when both spans are zero. A zero V span
-            // with a nonzero A span gives infinity, which is kept.
-            if (double.IsNaN(g_CurrentRatiochA)) g_CurrentRatiochA = 1.0;
+            // NaN comes from 0/0 when both spans are zero; a zero V span with a nonzero A span
+            // gives infinity. Either falls back to 1.
+            if (double.IsNaN(g_CurrentRatiochA) || double.IsInfinity(g_CurrentRatiochA)) g_CurrentRatiochA = 1.0;
             g_CurrentConstchA = minbval - g_CurrentRatiochA * minaval;
         }
 
@@ -658,12 +659,12 @@ namespace DataOutput
         private void CurrentProbeschARatio()
         {
             double minbval = 0.0, minaval = 0.0, maxbval = 0.0, maxaval = 0.0;
-            double.TryParse(txtBoxCurrentProbesMinAchA.Text, out minbval);              
-            double.TryParse(txtBoxCurrentProbesMinVchA.Text, out minaval);              
-            double.TryParse(txtBoxCurrentProbesMaxAchA.Text, out maxbval);              
-            double.TryParse(txtBoxCurrentProbesMaxVchA.Text, out maxaval);              
+            double.TryParse(txtBoxCurrentProbesMinAchA.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minbval);              
+            double.TryParse(txtBoxCurrentProbesMinVchA.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minaval);              
+            double.TryParse(txtBoxCurrentProbesMaxAchA.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxbval);              
+            double.TryParse(txtBoxCurrentProbesMaxVchA.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxaval);              
             g_CurrentRatiochA = (maxbval - minbval) / (maxaval - minaval);
-            if (double.IsNaN(g_CurrentRatiochA)) g_CurrentRatiochA = 1.0;
+            if (double.IsNaN(g_CurrentRatiochA) || double.IsInfinity(g_CurrentRatiochA)) g_CurrentRatiochA = 1.0;
             g_CurrentConstchA = minbval - g_CurrentRatiochA * minaval;
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 namespace DataOutput {
 	public partial class Form1: Form {
@@ -172,10 +173,10 @@ namespace DataOutput {
 								// "N3" rounds the file values to three decimals. The ratio is then
 								// derived from this rounded text, not from the file values
 								// themselves.
-								txtBoxCurrentProbesMinAchB.Text = m_ProbesFilesInfo.ParameterU_0.ToString("N3");
-								txtBoxCurrentProbesMinVchB.Text = m_ProbesFilesInfo.ParameterV_0.ToString("N3");
-								txtBoxCurrentProbesMaxAchB.Text = m_ProbesFilesInfo.ParameterU_1.ToString("N3");
-								txtBoxCurrentProbesMaxVchB.Text = m_ProbesFilesInfo.ParameterV_1.ToString("N3");
+								txtBoxCurrentProbesMinAchB.Text = m_ProbesFilesInfo.ParameterU_0.ToString("N3", CultureInfo.InvariantCulture);
+								txtBoxCurrentProbesMinVchB.Text = m_ProbesFilesInfo.ParameterV_0.ToString("N3", CultureInfo.InvariantCulture);
+								txtBoxCurrentProbesMaxAchB.Text = m_ProbesFilesInfo.ParameterU_1.ToString("N3", CultureInfo.InvariantCulture);
+								txtBoxCurrentProbesMaxVchB.Text = m_ProbesFilesInfo.ParameterV_1.ToString("N3", CultureInfo.InvariantCulture);
 								CurrentProbeschBRatio();
 							}
 						}
@@ -231,14 +232,14 @@ namespace DataOutput {
 		/// </summary>
 		private void butCurrentProbeschBOK_Click(object sender, EventArgs e) {
 			double x1 = 0.0, y1 = 0.0, x2 = 0.0, y2 = 0.0;
-			double.TryParse(txtBoxCurrentProbesMinAchB.Text, out x1);
-			double.TryParse(txtBoxCurrentProbesMinVchB.Text, out y1);
-			double.TryParse(txtBoxCurrentProbesMaxAchB.Text, out x2);
-			double.TryParse(txtBoxCurrentProbesMaxVchB.Text, out y2);
+			double.TryParse(txtBoxCurrentProbesMinAchB.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out x1);
+			double.TryParse(txtBoxCurrentProbesMinVchB.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out y1);
+			double.TryParse(txtBoxCurrentProbesMaxAchB.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out x2);
+			double.TryParse(txtBoxCurrentProbesMaxVchB.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out y2);
 			g_CurrentRatiochB = (x2 - x1) / (y2 - y1);
-			// NaN arises only when both differences are zero, as described in
-			// CurrentProbeschBRatio.
-			if (double.IsNaN(g_CurrentRatiochB)) {
+			// NaN arises when both differences are zero, and infinity when only y2 - y1 is, as
+			// described in CurrentProbeschBRatio.
+			if (double.IsNaN(g_CurrentRatiochB) || double.IsInfinity(g_CurrentRatiochB)) {
 				g_CurrentRatiochB = 1;
 			}
 			g_CurrentConstchB = x1 - g_CurrentRatiochB * y1;
@@ -246,18 +247,19 @@ namespace DataOutput {
 		}
 		private void CurrentProbeschBRatio() {
 			double x1 = 0.0, y1 = 0.0, x2 = 0.0, y2 = 0.0;
-			// Parsing uses the current culture, the same one the "N3" formatting uses in the
+			// Parsing uses the invariant culture, the same one the "N3" formatting uses in the
 			// file-probe branch, so group separators such as in 1,000.000 still parse.
-			double.TryParse(txtBoxCurrentProbesMinAchB.Text, out x1);
-			double.TryParse(txtBoxCurrentProbesMinVchB.Text, out y1);
+			double.TryParse(txtBoxCurrentProbesMinAchB.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out x1);
+			double.TryParse(txtBoxCurrentProbesMinVchB.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out y1);
 			// Two-point line through (y1, x1) and (y2, x2), with voltage as y and probe quantity
 			// as x. Preset 1 gives ratio 10 / 6.496 ≈ 1.539 and constant -5 - 1.539 × -3.248 ≈ 0.
-			double.TryParse(txtBoxCurrentProbesMaxAchB.Text, out x2);
-			double.TryParse(txtBoxCurrentProbesMaxVchB.Text, out y2);
+			double.TryParse(txtBoxCurrentProbesMaxAchB.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out x2);
+			double.TryParse(txtBoxCurrentProbesMaxVchB.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out y2);
 			g_CurrentRatiochB = (x2 - x1) / (y2 - y1);
-			// Only 0/0 gives NaN here, for example when all four fields are blank or unparsable,
-			// because a failed TryParse leaves its output at 0.
-			if (double.IsNaN(g_CurrentRatiochB)) {
+			// 0/0 gives NaN here, for example when all four fields are blank or unparsable,
+			// because a failed TryParse leaves its output at 0. Equal voltages with different
+			// currents give infinity. Either falls back to 1.
+			if (double.IsNaN(g_CurrentRatiochB) || double.IsInfinity(g_CurrentRatiochB)) {
 				g_CurrentRatiochB = 1;
 			}
 			g_CurrentConstchB = x1 - g_CurrentRatiochB * y1;
@@ -386,10 +388,10 @@ namespace DataOutput {
 							if (res == 0) {
 								Mbox("XML file error!", "");
 							} else {
-								txtBoxCurrentProbesMinAchC.Text = m_ProbesFilesInfo.ParameterU_0.ToString("N3");
-								txtBoxCurrentProbesMinVchC.Text = m_ProbesFilesInfo.ParameterV_0.ToString("N3");
-								txtBoxCurrentProbesMaxAchC.Text = m_ProbesFilesInfo.ParameterU_1.ToString("N3");
-								txtBoxCurrentProbesMaxVchC.Text = m_ProbesFilesInfo.ParameterV_1.ToString("N3");
+								txtBoxCurrentProbesMinAchC.Text = m_ProbesFilesInfo.ParameterU_0.ToString("N3", CultureInfo.InvariantCulture);
+								txtBoxCurrentProbesMinVchC.Text = m_ProbesFilesInfo.ParameterV_0.ToString("N3", CultureInfo.InvariantCulture);
+								txtBoxCurrentProbesMaxAchC.Text = m_ProbesFilesInfo.ParameterU_1.ToString("N3", CultureInfo.InvariantCulture);
+								txtBoxCurrentProbesMaxVchC.Text = m_ProbesFilesInfo.ParameterV_1.ToString("N3", CultureInfo.InvariantCulture);
 								CurrentProbeschCRatio();
 							}
 						}
@@ -431,12 +433,12 @@ namespace DataOutput {
 		/// </summary>
 		private void butCurrentProbeschCOK_Click(object sender, EventArgs e) {
 			double x1 = 0.0, y1 = 0.0, x2 = 0.0, y2 = 0.0;
-			double.TryParse(txtBoxCurrentProbesMinAchC.Text, out x1);
-			double.TryParse(txtBoxCurrentProbesMinVchC.Text, out y1);
-			double.TryParse(txtBoxCurrentProbesMaxAchC.Text, out x2);
-			double.TryParse(txtBoxCurrentProbesMaxVchC.Text, out y2);
+			double.TryParse(txtBoxCurrentProbesMinAchC.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out x1);
+			double.TryParse(txtBoxCurrentProbesMinVchC.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out y1);
+			double.TryParse(txtBoxCurrentProbesMaxAchC.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out x2);
+			double.TryParse(txtBoxCurrentProbesMaxVchC.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out y2);
 			g_CurrentRatiochC = (x2 - x1) / (y2 - y1);
-			if (double.IsNaN(g_CurrentRatiochC)) {
+			if (double.IsNaN(g_CurrentRatiochC) || double.IsInfinity(g_CurrentRatiochC)) {
 				g_CurrentRatiochC = 1;
 			}
 			g_CurrentConstchC = x1 - g_CurrentRatiochC * y1;
@@ -444,13 +446,13 @@ namespace DataOutput {
 		}
 		private void CurrentProbeschCRatio() {
 			double x1 = 0.0, y1 = 0.0, x2 = 0.0, y2 = 0.0;
-			double.TryParse(txtBoxCurrentProbesMinAchC.Text, out x1);
-			double.TryParse(txtBoxCurrentProbesMinVchC.Text, out y1);
-			double.TryParse(txtBoxCurrentProbesMaxAchC.Text, out x2);
-			double.TryParse(txtBoxCurrentProbesMaxVchC.Text, out y2);
+			double.TryParse(txtBoxCurrentProbesMinAchC.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out x1);
+			double.TryParse(txtBoxCurrentProbesMinVchC.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out y1);
+			double.TryParse(txtBoxCurrentProbesMaxAchC.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out x2);
+			double.TryParse(txtBoxCurrentProbesMaxVchC.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out y2);
 			// Same two-point line as channel B. Preset 2 here gives 20 / 1 = 20 with constant 0.
 			g_CurrentRatiochC = (x2 - x1) / (y2 - y1);
-			if (double.IsNaN(g_CurrentRatiochC)) {
+			if (double.IsNaN(g_CurrentRatiochC) || double.IsInfinity(g_CurrentRatiochC)) {
 				g_CurrentRatiochC = 1;
 			}
 			g_CurrentConstchC = x1 - g_CurrentRatiochC * y1;
@@ -610,10 +612,10 @@ namespace DataOutput {
 							if (res == 0) {
 								Mbox("XML file error!", "");
 							} else {
-								txtBoxCurrentProbesMinAchD.Text = m_ProbesFilesInfo.ParameterU_0.ToString("N3");
-								txtBoxCurrentProbesMinVchD.Text = m_ProbesFilesInfo.ParameterV_0.ToString("N3");
-								txtBoxCurrentProbesMaxAchD.Text = m_ProbesFilesInfo.ParameterU_1.ToString("N3");
-								txtBoxCurrentProbesMaxVchD.Text = m_ProbesFilesInfo.ParameterV_1.ToString("N3");
+								txtBoxCurrentProbesMinAchD.Text = m_ProbesFilesInfo.ParameterU_0.ToString("N3", CultureInfo.InvariantCulture);
+								txtBoxCurrentProbesMinVchD.Text = m_ProbesFilesInfo.ParameterV_0.ToString("N3", CultureInfo.InvariantCulture);
+								txtBoxCurrentProbesMaxAchD.Text = m_ProbesFilesInfo.ParameterU_1.ToString("N3", CultureInfo.InvariantCulture);
+								txtBoxCurrentProbesMaxVchD.Text = m_ProbesFilesInfo.ParameterV_1.ToString("N3", CultureInfo.InvariantCulture);
 								CurrentProbeschDRatio();
 							}
 						}
@@ -657,12 +659,12 @@ namespace DataOutput {
 		/// </summary>
 		private void butCurrentProbeschDOK_Click(object sender, EventArgs e) {
 			double x1 = 0.0, y1 = 0.0, x2 = 0.0, y2 = 0.0;
-			double.TryParse(txtBoxCurrentProbesMinAchD.Text, out x1);
-			double.TryParse(txtBoxCurrentProbesMinVchD.Text, out y1);
-			double.TryParse(txtBoxCurrentProbesMaxAchD.Text, out x2);
-			double.TryParse(txtBoxCurrentProbesMaxVchD.Text, out y2);
+			double.TryParse(txtBoxCurrentProbesMinAchD.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out x1);
+			double.TryParse(txtBoxCurrentProbesMinVchD.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out y1);
+			double.TryParse(txtBoxCurrentProbesMaxAchD.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out x2);
+			double.TryParse(txtBoxCurrentProbesMaxVchD.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out y2);
 			g_CurrentRatiochD = (x2 - x1) / (y2 - y1);
-			if (double.IsNaN(g_CurrentRatiochD)) {
+			if (double.IsNaN(g_CurrentRatiochD) || double.IsInfinity(g_CurrentRatiochD)) {
 				g_CurrentRatiochD = 1;
 			}
 			g_CurrentConstchD = x1 - g_CurrentRatiochD * y1;
@@ -670,12 +672,12 @@ namespace DataOutput {
 		}
 		private void CurrentProbeschDRatio() {
 			double x1 = 0.0, y1 = 0.0, x2 = 0.0, y2 = 0.0;
-			double.TryParse(txtBoxCurrentProbesMinAchD.Text, out x1);
-			double.TryParse(txtBoxCurrentProbesMinVchD.Text, out y1);
-			double.TryParse(txtBoxCurrentProbesMaxAchD.Text, out x2);
-			double.TryParse(txtBoxCurrentProbesMaxVchD.Text, out y2);
+			double.TryParse(txtBoxCurrentProbesMinAchD.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out x1);
+			double.TryParse(txtBoxCurrentProbesMinVchD.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out y1);
+			double.TryParse(txtBoxCurrentProbesMaxAchD.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out x2);
+			double.TryParse(txtBoxCurrentProbesMaxVchD.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out y2);
 			g_CurrentRatiochD = (x2 - x1) / (y2 - y1);
-			if (double.IsNaN(g_CurrentRatiochD)) {
+			if (double.IsNaN(g_CurrentRatiochD) || double.IsInfinity(g_CurrentRatiochD)) {
 				g_CurrentRatiochD = 1;
 			}
 			g_CurrentConstchD = x1 - g_CurrentRatiochD * y1;
@@ -799,10 +801,10 @@ namespace DataOutput {
 							if (res == 0) {
 								Mbox("XML file error!", "");
 							} else {
-								txtBoxCurrentProbesMinAch5.Text = m_ProbesFilesInfo.ParameterU_0.ToString("N3");
-								txtBoxCurrentProbesMinVch5.Text = m_ProbesFilesInfo.ParameterV_0.ToString("N3");
-								txtBoxCurrentProbesMaxAch5.Text = m_ProbesFilesInfo.ParameterU_1.ToString("N3");
-								txtBoxCurrentProbesMaxVch5.Text = m_ProbesFilesInfo.ParameterV_1.ToString("N3");
+								txtBoxCurrentProbesMinAch5.Text = m_ProbesFilesInfo.ParameterU_0.ToString("N3", CultureInfo.InvariantCulture);
+								txtBoxCurrentProbesMinVch5.Text = m_ProbesFilesInfo.ParameterV_0.ToString("N3", CultureInfo.InvariantCulture);
+								txtBoxCurrentProbesMaxAch5.Text = m_ProbesFilesInfo.ParameterU_1.ToString("N3", CultureInfo.InvariantCulture);
+								txtBoxCurrentProbesMaxVch5.Text = m_ProbesFilesInfo.ParameterV_1.ToString("N3", CultureInfo.InvariantCulture);
 								CurrentProbesch5Ratio();
 							}
 						}

@@ -214,7 +214,7 @@ namespace DataOutput
         private void InitLanguage()
         {
             String language_path = Application.StartupPath + "\\language\\" +"English.language";
-            if (System.IO.Directory.Exists(language_path))
+            if (System.IO.File.Exists(language_path))
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en-US");
             }
