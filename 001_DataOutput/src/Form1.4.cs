@@ -486,6 +486,9 @@ namespace DataOutput
 
                 try
                 {
+                    // The open file is closed first, or it keeps the folder from being deleted.
+                    if (sw != null) sw.Close();
+                    if (files != null) files.Close();
                     Directory.Delete(_strFilePCCache, true);
                 }
                 catch (Exception)
@@ -602,10 +605,6 @@ namespace DataOutput
             DirectoryInfo fdir = new DirectoryInfo(path);
             this.m_BatchBrowseDir = fdir.GetDirectories();
             int nfolder = m_BatchBrowseDir.Length;
-            // A folder with no subfolders returns false before the tree and the file list are
-            // cleared. The caller then still reads the old m_BatchBrowseDir and
-            // m_FileFullNameList.
-            if (nfolder == 0) return false;
 
 
             this.treeViewBatchLoad.Nodes.Clear();
@@ -614,6 +613,9 @@ namespace DataOutput
 
             String subTreeName;
             this.m_FileFullNameList.Clear();
+            // A folder with no subfolders returns false once the tree and the file list of an
+            // earlier browse are cleared, so no file of that browse is converted.
+            if (nfolder == 0) return false;
 
 
             for (int n = 0; n < nfolder; n++)
@@ -666,8 +668,9 @@ namespace DataOutput
                 m_LastFolderPath = path;
 
                 this.GetMultiNode(path, folderName);
-                // This is updated even when GetMultiNode returns false, so the counts can reflect
-                // an earlier browse. m_BatchBrowseDir is null if no browse has ever succeeded.
+                // This is updated even when GetMultiNode returns false. For a folder that does not
+                // exist it returns before reading it, so the counts can reflect an earlier browse,
+                // and m_BatchBrowseDir is null if no folder has been read yet.
                 this.labelFoldCNTvalue.Text = this.m_BatchBrowseDir.Length.ToString();
                 this.labelFileCNTvalue.Text = this.m_FileFullNameList.Count.ToString();
             }

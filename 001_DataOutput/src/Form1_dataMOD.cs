@@ -233,38 +233,44 @@ namespace DataOutput
         /// </summary>
         private void ReadPCcacheDataFromFile(string strName, int FrameCnt, UInt32 dataShot, ref List<List<byte>> dataList, Boolean bThumb)
         {
-            FileStream fs = new FileStream(strName, FileMode.Open, FileAccess.ReadWrite);
+            FileStream fs = new FileStream(strName, FileMode.Open, FileAccess.Read);
             BinaryReader br = new BinaryReader(fs);
-            // Integer division drops a partial unit. For example, a length of 2.5 ×
-            // g_SRAM_HWbufSize gives mCnt 2.
-            int mCnt = (int)(br.BaseStream.Length / (long)globleVariables.g_SRAM_HWbufSize);
-            int kCnt;
-            for (kCnt = 0; kCnt < FrameCnt && kCnt < mCnt; kCnt++)
+            // The file is closed in the finally block, also when a read throws.
+            try
             {
-                List<byte> l = new List<byte>();
-                // A full frame is read without checking the length. dataShot larger than what
-                // remains ends in EndOfStreamException, which the caller reports as -2.
+                // Integer division drops a partial unit. For example, a length of 2.5 ×
+                // g_SRAM_HWbufSize gives mCnt 2.
+                int mCnt = (int)(br.BaseStream.Length / (long)globleVariables.g_SRAM_HWbufSize);
+                int kCnt;
+                for (kCnt = 0; kCnt < FrameCnt && kCnt < mCnt; kCnt++)
+                {
+                    List<byte> l = new List<byte>();
+                    // A full frame is read without checking the length. dataShot larger than what
+                    // remains ends in EndOfStreamException, which the caller reports as -2.
+                    for (int i = 0; i < (long)dataShot; i++)
+                    {
+                        l.Add(br.ReadByte());
+                    }
+                    dataList.Add(l);
+                }
+
+                // The trailing list stops at the end of the file. It is appended even when empty,
+                // so dataList always gets one more entry than the number of frames read.
+                List<byte> tmp = new List<byte>();
                 for (int i = 0; i < (long)dataShot; i++)
                 {
-                    l.Add(br.ReadByte());
+                    if (br.BaseStream.Position >= br.BaseStream.Length)
+                        break;
+                    tmp.Add(br.ReadByte());
                 }
-                dataList.Add(l);
+                dataList.Add(tmp);
             }
-
-            // The trailing list stops one byte before the end of the file, so the last byte is
-            // never added. It is appended even when empty, so dataList always gets one more entry
-            // than the number of frames read.
-            List<byte> tmp = new List<byte>();
-            for (int i = 0; i < (long)dataShot; i++)
+            finally
             {
-                if (br.BaseStream.Position + 1 >= br.BaseStream.Length)
-                    break;
-                tmp.Add(br.ReadByte());
+                br.Close();
+                fs.Close();
+                fs.Dispose();
             }
-            dataList.Add(tmp);
-            br.Close();
-            fs.Close();
-            fs.Dispose();
         }
         /// <summary>
         /// Returns 1 on success. It returns 0 for an empty name and -1 when the companion
@@ -286,11 +292,12 @@ namespace DataOutput
                 return -1;
             }
 
+            FileStream fs = null;
             try
             {
-                // The stream and reader are closed only on the success path. An exception skips
-                // the Close calls below.
-                FileStream fs = new FileStream(FileName, FileMode.Open, FileAccess.ReadWrite);
+                // The stream and reader are closed below on the success path, and in the catch
+                // block when a read throws.
+                fs = new FileStream(FileName, FileMode.Open, FileAccess.Read);
                 BinaryReader br = new BinaryReader(fs);
 
 /*hw setting_bit*/
@@ -387,6 +394,7 @@ namespace DataOutput
             }
             catch (Exception)
             {
+                if (fs != null) fs.Close();
                 return -2;
             }
             return 1;
@@ -400,9 +408,9 @@ namespace DataOutput
             ofd.CheckPathExists = true;
             ofd.CheckFileExists = true;
             ofd.InitialDirectory = Application.StartupPath + "\\";
-            ofd.ShowDialog();
-            // ShowDialog's result is not checked. When the dialog is cancelled, FileName is empty,
-            // and LoadPCCacheFile returns 0 for that.
+            // A cancelled dialog leaves the capture loaded before, if any, as it is.
+            if (ofd.ShowDialog() != DialogResult.OK)
+                return;
             if (ofd == null)
             { Mbox("ofd is NULL", "PCCache"); return; }
             m_SignleBrowseRes = LoadPCCacheFile(ofd.FileName);
