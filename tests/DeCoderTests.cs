@@ -165,10 +165,10 @@ namespace Tests
             // Bits of 10 and 11 samples: the bits before the edge pulse are counted to the nearest
             // bit, and the fields are 5, 11, 7 and 11 times its bit time, 32 samples over 3 bits.
             string bits = Program.Frame("11100100111", "10100101110000111100110011001100");
-            var even = Enumerable.Repeat(Program.Idle, 100).ToList();
-            for (int k = 0; k < bits.Length; k++) even.AddRange(Enumerable.Repeat(bits[k] == '1' ? Program.High : Program.Low, (k + 1) * 21 / 2 - k * 21 / 2));
-            even.AddRange(Enumerable.Repeat(Program.Idle, 100));
-            f = Results(Process(even, null, 1)).Single().Flexray_Result.Single();
+            var uneven = Enumerable.Repeat(Program.Idle, 100).ToList();
+            for (int k = 0; k < bits.Length; k++) uneven.AddRange(Enumerable.Repeat(bits[k] == '1' ? Program.High : Program.Low, (k + 1) * 21 / 2 - k * 21 / 2));
+            uneven.AddRange(Enumerable.Repeat(Program.Idle, 100));
+            f = Results(Process(uneven, null, 1)).Single().Flexray_Result.Single();
             Assert.Equal(new[] { 1831, 100, 153, 270, 344, 461 }, new[] { f.identify_val, f.s_start, f.s_end, f.identify_end, f.std_ide_end, f.crcBorder_end });
         }
 
